@@ -1,0 +1,87 @@
+using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSettingNS
+{
+	/// <summary>
+	/// FunctionVersionSettingの定義クラス
+	/// </summary>
+	public class FunctionVersionSetting
+	{
+        private FunctionVersion m_FunctionVersion;
+
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		public FunctionVersionSetting()
+		{
+			m_FunctionVersion = null;
+
+		}
+
+
+		/// <summary>
+		/// インスタンスの clone を作成する
+		/// </summary>
+		/// <returns>clone データ</returns>
+		public FunctionVersionSetting Clone( )
+		{
+
+			var app = new FunctionVersionSetting();
+
+			if ( m_FunctionVersion != null )
+			{
+			   app.FunctionVersion = m_FunctionVersion.Clone( );
+			}
+
+			return app;
+
+		}
+
+		/// <summary>
+		/// オブジェクト比較
+		/// </summary>
+		/// <param name ="obj > 比較対象インスタンス">b>比較対象インスタンス</param>
+		/// <returns>true : 同値
+		/// false : 不一致
+		///</returns>
+		public bool Equals( FunctionVersionSetting obj )
+		{
+			if ( obj != null )
+			{
+
+				if (  ( m_FunctionVersion == null ) 
+					&& ( obj.FunctionVersion != null ) || ( m_FunctionVersion != null ) 
+					&& ( obj.FunctionVersion == null ) )
+				{
+					return false ;
+				}
+
+				if ( ( m_FunctionVersion != null ) && ( obj.FunctionVersion != null ) )
+				{
+					if ( ! obj.FunctionVersion.Equals( m_FunctionVersion ) )
+					{
+						return false ;
+					}
+				}
+
+
+				return true ;
+
+			}
+
+			return false ;
+		}
+
+	
+		/// <summary>
+		/// FunctionVersion プロパティ
+		/// </summary>
+		/// <remarks>
+		/// </remarks>
+		public FunctionVersion FunctionVersion
+		{
+			get {return m_FunctionVersion;}
+			set{ m_FunctionVersion = value;}
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
+{
+    public class Instance
+    {
+        public Instance()
+        {
+        }
+
+        public object Create(string name)
+        {
+            try
+			{
+                Type LogType = Type.GetType(name);
+                if (null == LogType)
+                {
+                   return null;
+                }            
+                return LogType.InvokeMember(null, System.Reflection.BindingFlags.CreateInstance, null, null, null);
+            }
+            catch
+            {
+                 return null;
+			}
+        }
+
+        //    可変数引数を分解
+        public object[] Separate(object obj)
+        {
+            if(null == obj)
+            {
+                return null;
+            }
+            if( ! obj.GetType().IsArray)
+            {
+                return null;
+            }
+            return (object[])obj;
+        }
+    }
+}
