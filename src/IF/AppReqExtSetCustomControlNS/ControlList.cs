@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Utility;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ControlNS;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Net;
-using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.BaseLayer.AppRequest;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.StatusInfoNS;
@@ -59,7 +58,7 @@ using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetAccountMapNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
 {
-    class AppReqManager
+    public class AppReqManager
     {
         #region Fields
         private const string SOAP_ENV = "http://schemas.xmlsoap.org/soap/envelope/";

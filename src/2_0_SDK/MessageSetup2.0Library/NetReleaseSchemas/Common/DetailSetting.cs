@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ActivateStatusNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.CounterNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintSideAccountNS
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.CommonData;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.ExceptionNS.Constant;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.ExceptionNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetIconNS
