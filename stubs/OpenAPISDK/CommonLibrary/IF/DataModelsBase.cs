@@ -15,7 +15,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
     {
         #region Methods
         /// <summary>
-        /// Serializes this object by its runtime type: no XML declaration, no namespace attributes, no indentation.
+        /// Serializes this object by its runtime type: no XML declaration, no namespace attributes, no indentation,
+        /// empty elements as &lt;X/&gt; (the form that AppReqManager's renames look for).
         /// </summary>
         /// <returns>XML of this object</returns>
         public string XmlSerialize()
@@ -30,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             {
                 new XmlSerializer(GetType()).Serialize(writer, this, namespaces);
             }
-            return text.ToString();
+            return text.ToString().Replace(" />", "/>");
         }
 
         /// <summary>
