@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml;
 using System.Net;
 using DRADEVIO.OpenAPISDK.BaseLayer.AppRequest;
@@ -414,34 +415,35 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
             doc.XmlResolver = null;
             doc.PreserveWhitespace = true;
             doc.LoadXml(messageXmlString);
-            XmlNodeList nodetemp = doc.GetElementsByTagName("Screen", SOAP_ENV);
+            XmlNodeList nodetemp = doc.GetElementsByTagName("Screen");
             foreach (XmlNode node in nodetemp)
             {
-                node.InnerText = node.InnerText.Replace("</Authentication>", "</ScreenAuthentication>").Replace("<Authentication>", "<ScreenAuthentication>").Replace("<Authentication/>", "<ScreenAuthentication/>");
+                node.InnerXml = node.InnerXml.Replace("</Authentication>", "</ScreenAuthentication>").Replace("<Authentication>", "<ScreenAuthentication>").Replace("<Authentication/>", "<ScreenAuthentication/>");
             }
         
-            XmlNodeList nodetemp2 = doc.GetElementsByTagName("Authentication", SOAP_ENV);
-            foreach (XmlNode node in nodetemp2)
-            {
-                node.InnerText = node.InnerText.Replace("</ControlList>", "</AuthenticationControlList>").Replace("<ControlList>", "<AuthenticationControlList>").Replace("<ControlList/>", "<AuthenticationControlList/>");
-            }
-            
-            XmlNodeList nodetemp3 = doc.GetElementsByTagName("WebDavConfiguration", SOAP_ENV);
-            foreach (XmlNode node in nodetemp3)
-            {
-                node.InnerText = node.InnerText.Replace("</SslSetting>", "</WebDavSslSetting>").Replace("<SslSetting>", "<WebDavSslSetting>").Replace("<SslSetting/>", "<WebDavSslSetting/>");
-            }
-                
-            XmlNodeList nodetemp4 = doc.GetElementsByTagName("ScreenPartsList", SOAP_ENV);
+            XmlNodeList nodetemp4 = doc.GetElementsByTagName("ScreenPartsList");
             foreach (XmlNode node in nodetemp4)
             {
-                node.InnerText = node.InnerText.Replace("<ScreenPartsControlList>", "<ControlList>");
-                node.InnerText = node.InnerText.Replace("</ScreenPartsControlList>", "</ControlList>");
-                node.InnerText = node.InnerText.Replace("<ScreenPartsControlList/>", "<ControlList/>");
-                node.InnerText = node.InnerText.Replace("<ScreenPartsControl>", "<Control>");
-                node.InnerText = node.InnerText.Replace("</ScreenPartsControl>", "</Control>");
-                node.InnerText = node.InnerText.Replace("<ScreenPartsControl/>", "<Control/>");
+                node.InnerXml = node.InnerXml.Replace("<ControlList>", "<ScreenPartsControlList>")
+                    .Replace("</ControlList>", "</ScreenPartsControlList>")
+                    .Replace("<ControlList/>", "<ScreenPartsControlList/>")
+                    .Replace("<Control>", "<ScreenPartsControl>")
+                    .Replace("</Control>", "</ScreenPartsControl>")
+                    .Replace("<Control/>", "<ScreenPartsControl/>");
             }
+            
+            XmlNodeList nodetemp2 = doc.GetElementsByTagName("Authentication");
+            foreach (XmlNode node in nodetemp2.Cast<XmlNode>().ToList())
+            {
+                node.InnerXml = node.InnerXml.Replace("</ControlList>", "</AuthenticationControlList>").Replace("<ControlList>", "<AuthenticationControlList>").Replace("<ControlList/>", "<AuthenticationControlList/>");
+            }
+            
+            XmlNodeList nodetemp3 = doc.GetElementsByTagName("WebDavConfiguration");
+            foreach (XmlNode node in nodetemp3)
+            {
+                node.InnerXml = node.InnerXml.Replace("</SslSetting>", "</WebDavSslSetting>").Replace("<SslSetting>", "<WebDavSslSetting>").Replace("<SslSetting/>", "<WebDavSslSetting/>");
+            }
+                
             
             messageXmlString = doc.OuterXml;
             if (CheckFault(messageXmlString, ref faultss ))
