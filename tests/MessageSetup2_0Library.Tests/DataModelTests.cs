@@ -1,3 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup2_0Library;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtLoginNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtLoginNS;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.FaultNS;
@@ -6,7 +12,8 @@ using Xunit;
 namespace MessageSetup2_0Library.Tests
 {
     /// <summary>
-    /// The data models as AppReqManager uses them: a request on the wire, a reply and a Fault read out of an envelope.
+    /// The data models as AppReqManager uses them: a request on the wire, a reply and a Fault read out of an envelope;
+    /// then every model's XML round trip, Clone, Equals and list Add/RemoveAt, and Instance.
     /// </summary>
     public class DataModelTests
     {
@@ -50,6 +57,85 @@ namespace MessageSetup2_0Library.Tests
             Assert.Equal("SOAP-ENV:Client", fault.faultcode);
             Assert.Equal("denied", fault.faultstring);
             Assert.Equal("wrong password", fault.detail.Result.ErrorDescription);
+        }
+
+        [Fact]
+        public void EveryRequestAndReplyComesBackFromItsXml()
+        {
+            foreach (Type type in typeof(AppReqManager).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(DataModelsBase))))
+            {
+                DataModelsBase model = (DataModelsBase)Models.Fill(type);
+                object back = model.XmlDeserialize(model.XmlSerialize());
+                Assert.IsType(type, back);
+                Assert.Equal(Models.Xml(model), Models.Xml(back));
+            }
+        }
+        [Fact]
+        public void CloneAndEqualsTakeEveryMemberOfEveryModel()
+        {
+            List<string> faults = new List<string>();
+            foreach (Type type in typeof(AppReqManager).Assembly.GetTypes().Where(t => t.IsPublic && t.GetMethod("Clone", Type.EmptyTypes) != null))
+            {
+                object model = Models.Fill(type);
+                object clone = type.GetMethod("Clone", Type.EmptyTypes).Invoke(model, null);
+                MethodInfo equals = type.GetMethod("Equals", new[] { type });
+                if (Models.Xml(model) != Models.Xml(clone) || !(bool)equals.Invoke(model, new[] { clone }))
+                {
+                    faults.Add(type.FullName + ".Clone");
+                    continue;
+                }
+                foreach (PropertyInfo member in Models.Members(type))
+                {
+                    object changed = type.GetMethod("Clone", Type.EmptyTypes).Invoke(model, null);
+                    member.SetValue(changed, member.PropertyType == typeof(bool) ? !(bool)member.GetValue(model) : Models.Fill(member.PropertyType));
+                    if (Models.Xml(changed) != Models.Xml(model) && (bool)equals.Invoke(model, new[] { changed }))
+                    {
+                        faults.Add(type.FullName + ".Equals misses " + member.Name);
+                    }
+                }
+            }
+            Assert.True(faults.Count == 0, string.Join(Environment.NewLine, faults));
+        }
+
+        [Fact]
+        public void ListsAddAtTheEndAndRemoveTheItemAtTheIndex()
+        {
+            List<string> faults = new List<string>();
+            foreach (Type type in typeof(AppReqManager).Assembly.GetTypes().Where(t => t.IsPublic && t.GetMethod("RemoveAt") != null))
+            {
+                MethodInfo add = type.GetMethod("Add");
+                Type itemType = add.GetParameters()[0].ParameterType;
+                object list = Activator.CreateInstance(type);
+                object[] items = { Models.Fill(itemType), Models.Fill(itemType), Models.Fill(itemType) };
+                for (int i = 0; i < items.Length; i++)
+                {
+                    if (!Equals(i, add.Invoke(list, new[] { items[i] })))
+                    {
+                        faults.Add(type.FullName + ".Add answers not the index " + i);
+                    }
+                }
+                type.GetMethod("RemoveAt").Invoke(list, new object[] { 1 });
+                type.GetMethod("RemoveAt").Invoke(list, new object[] { 2 });
+                Array kept = (Array)Models.Members(type).Single(p => p.PropertyType.IsArray).GetValue(list);
+                if (string.Join("", kept.Cast<object>().Select(Models.Xml)) != Models.Xml(items[0]) + Models.Xml(items[2]))
+                {
+                    faults.Add(type.FullName + ".RemoveAt");
+                }
+            }
+            Assert.True(faults.Count == 0, string.Join(Environment.NewLine, faults));
+        }
+
+        [Fact]
+        public void InstanceCreatesALibraryTypeByNameAndSeparatesArrays()
+        {
+            Instance instance = new Instance();
+            Assert.IsType<AppReqExtLogin>(instance.Create(typeof(AppReqExtLogin).FullName));
+            Assert.Null(instance.Create("DRADEVIO.OpenAPISDK.MessageSetup2_0Library.NoSuchModel"));
+
+            object[] arguments = { "a", 1 };
+            Assert.Same(arguments, instance.Separate(arguments));
+            Assert.Null(instance.Separate("a"));
+            Assert.Null(instance.Separate(null));
         }
     }
 }
