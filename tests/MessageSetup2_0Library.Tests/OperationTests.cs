@@ -161,6 +161,10 @@ namespace MessageSetup2_0Library.Tests
                 string no = Register(manager, "details");
                 AppReqExtSetApplicationDetails set = Models.Filled<AppReqExtSetApplicationDetails>();
                 set.ApplicationRegistration.No = no;
+                // empty renamed elements come back empty, not missing
+                set.DetailSetting.Authentication.Screen.ScreenAuthentication = new ReqNS.Common.ScreenNS.ScreenAuthentication();
+                set.DetailSetting.Scan.TypeS.ImageTransferProtocolSetting.WebDavConfiguration.WebDavSslSetting = new ReqNS.Common.ImageTransferProtocolSettingNS.WebDavSslSetting();
+                set.DetailSetting.Authentication.ScreenPartsList.ScreenParts[0].ScreenPartsControlList.ScreenPartsControl[0] = new ReqNS.Common.DetailSettingNS.ScreenPartsControl();
                 AppResExtSetApplicationDetails setReply = new AppResExtSetApplicationDetails();
                 AssertDone(manager.AppReqExtSetApplicationDetails(set, ref setReply));
 

@@ -418,7 +418,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
             XmlNodeList nodetemp = doc.GetElementsByTagName("Screen");
             foreach (XmlNode node in nodetemp)
             {
-                node.InnerXml = node.InnerXml.Replace("</Authentication>", "</ScreenAuthentication>").Replace("<Authentication>", "<ScreenAuthentication>").Replace("<Authentication/>", "<ScreenAuthentication/>");
+                node.InnerXml = node.InnerXml.Replace("</Authentication>", "</ScreenAuthentication>").Replace("<Authentication>", "<ScreenAuthentication>").Replace("<Authentication />", "<ScreenAuthentication/>");
             }
         
             XmlNodeList nodetemp4 = doc.GetElementsByTagName("ScreenPartsList");
@@ -426,22 +426,22 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
             {
                 node.InnerXml = node.InnerXml.Replace("<ControlList>", "<ScreenPartsControlList>")
                     .Replace("</ControlList>", "</ScreenPartsControlList>")
-                    .Replace("<ControlList/>", "<ScreenPartsControlList/>")
+                    .Replace("<ControlList />", "<ScreenPartsControlList/>")
                     .Replace("<Control>", "<ScreenPartsControl>")
                     .Replace("</Control>", "</ScreenPartsControl>")
-                    .Replace("<Control/>", "<ScreenPartsControl/>");
+                    .Replace("<Control />", "<ScreenPartsControl/>");
             }
             
             XmlNodeList nodetemp2 = doc.GetElementsByTagName("Authentication");
             foreach (XmlNode node in nodetemp2.Cast<XmlNode>().ToList())
             {
-                node.InnerXml = node.InnerXml.Replace("</ControlList>", "</AuthenticationControlList>").Replace("<ControlList>", "<AuthenticationControlList>").Replace("<ControlList/>", "<AuthenticationControlList/>");
+                node.InnerXml = node.InnerXml.Replace("</ControlList>", "</AuthenticationControlList>").Replace("<ControlList>", "<AuthenticationControlList>").Replace("<ControlList />", "<AuthenticationControlList/>");
             }
             
             XmlNodeList nodetemp3 = doc.GetElementsByTagName("WebDavConfiguration");
             foreach (XmlNode node in nodetemp3)
             {
-                node.InnerXml = node.InnerXml.Replace("</SslSetting>", "</WebDavSslSetting>").Replace("<SslSetting>", "<WebDavSslSetting>").Replace("<SslSetting/>", "<WebDavSslSetting/>");
+                node.InnerXml = node.InnerXml.Replace("</SslSetting>", "</WebDavSslSetting>").Replace("<SslSetting>", "<WebDavSslSetting>").Replace("<SslSetting />", "<WebDavSslSetting/>");
             }
                 
             
