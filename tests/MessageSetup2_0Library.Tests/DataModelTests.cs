@@ -134,6 +134,7 @@ namespace MessageSetup2_0Library.Tests
 
             object[] arguments = { "a", 1 };
             Assert.Same(arguments, instance.Separate(arguments));
+            Assert.Equal(new object[] { 1, 2 }, instance.Separate(new[] { 1, 2 }));
             Assert.Null(instance.Separate("a"));
             Assert.Null(instance.Separate(null));
         }

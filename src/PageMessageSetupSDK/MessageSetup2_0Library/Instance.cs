@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
 {
@@ -36,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
             {
                 return null;
             }
-            return (object[])obj;
+            return obj as object[] ?? ((Array)obj).Cast<object>().ToArray();
         }
     }
 }
