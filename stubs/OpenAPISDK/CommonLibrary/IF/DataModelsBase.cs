@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
         #region Methods
         /// <summary>
         /// Serializes this object by its runtime type: no XML declaration, no namespace attributes, no indentation,
-        /// empty elements as &lt;X/&gt; (the form that AppReqManager's renames look for).
+        /// empty elements as &lt;X/&gt; (the form that AppReqManager's request renames look for).
         /// </summary>
         /// <returns>XML of this object</returns>
         public string XmlSerialize()
