@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtConfirmNS
         }
         public bool Equals(AppReqExtConfirm obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) || (this.m_FunctionVersion != null && obj.FunctionVersion == null))
                 {

@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetAccountMapNS
         /// <returns>false: difference, true: agreement.</returns>
         public bool Equals(AppReqExtGetAccountMap obj)
         {
-            if (null != (object)obj)
+            if (null != obj)
             {
                 if (this.m_FunctionVersion == null && obj.FunctionVersion != null)
                 {

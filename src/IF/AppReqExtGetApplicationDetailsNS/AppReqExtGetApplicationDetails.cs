@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetApplicationD
         }
         public bool Equals(AppReqExtGetApplicationDetails obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) || (this.m_FunctionVersion != null && obj.FunctionVersion == null))
                 {

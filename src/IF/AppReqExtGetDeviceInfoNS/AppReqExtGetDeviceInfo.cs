@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetDeviceInfoNS
 		/// <param name ="s">デシリアライズ対象xml</param>
 		public AppReqExtGetDeviceInfo XmlDeserialize(string s)
 		{
-			return (AppReqExtGetDeviceInfo) (object) base.XmlDeserialize ( s ) ;
+			return (AppReqExtGetDeviceInfo) base.XmlDeserialize ( s ) ;
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetDeviceInfoNS
 		///</returns>
 		public bool Equals( AppReqExtGetDeviceInfo obj )
 		{
-			if ( (object) obj != null )
+			if ( obj != null )
 			{
 
 				if (  ( m_FunctionVersion == null ) 

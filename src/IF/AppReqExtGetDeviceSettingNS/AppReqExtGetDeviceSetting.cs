@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetDeviceSettin
         /// <param name="obj">比較対象</param>
         /// <returns>比較結果</returns>
         public bool Equals(AppReqExtGetDeviceSetting obj) {
-            if ((Object)obj != null) {
+            if (obj != null) {
                 //Property FunctionVersion
                 if (m_FunctionVersion == null && obj.FunctionVersion != null
                     || m_FunctionVersion != null && obj.FunctionVersion == null) {

@@ -88,7 +88,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtGetIconNS
         /// <returns>true if the objects are equal; otherwise false.</returns>
         public bool Equals(AppReqExtGetIcon obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) ||
                     (this.m_FunctionVersion != null && obj.FunctionVersion == null))

@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtLogoutNS
 		/// <param name ="s">デシリアライズ対象xml</param>
 		public AppReqExtLogout XmlDeserialize(string s)
 		{
-			return (AppReqExtLogout) (object) base.XmlDeserialize ( s ) ;
+			return (AppReqExtLogout) base.XmlDeserialize ( s ) ;
 		}
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtLogoutNS
 		///</returns>
 		public bool Equals( AppReqExtLogout obj )
 		{
-			if ( (object) obj != null )
+			if ( obj != null )
 			{
 
 				if (  ( m_FunctionVersion == null ) 

@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetAccountMapNS
 
         public AppReqExtSetAccountMap XmlDeserialize(String s)
         {
-            return (AppReqExtSetAccountMap)(object)base.XmlDeserialize(s);
+            return (AppReqExtSetAccountMap)base.XmlDeserialize(s);
         }
 
         public AppReqExtSetAccountMap Clone()
@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetAccountMapNS
 
         public bool Equals(AppReqExtSetAccountMap obj)
         {
-            if ((Object)obj != null)
+            if (obj != null)
             {
                 if (m_FunctionVersion == null && obj.FunctionVersion != null || m_FunctionVersion != null && obj.FunctionVersion == null || (m_FunctionVersion != null && obj.FunctionVersion != null && !obj.FunctionVersion.Equals(m_FunctionVersion)))
                 {

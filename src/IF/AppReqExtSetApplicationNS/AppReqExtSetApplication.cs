@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationN
         /// <returns>false: difference, true: agreement.</returns>
         public bool Equals(AppReqExtSetApplication obj)
         {
-            if (null != (object)obj)
+            if (null != obj)
             {
                 if (this.m_FunctionVersion == null && obj.FunctionVersion != null)
                 {

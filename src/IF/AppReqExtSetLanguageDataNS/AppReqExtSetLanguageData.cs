@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageData
         }
         public bool Equals(AppReqExtSetLanguageData obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) || (this.m_FunctionVersion != null && obj.FunctionVersion == null))
                 {

@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtDeleteApplicati
         }
         public bool Equals(AppResExtDeleteApplication obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) || (this.m_FunctionVersion != null && obj.FunctionVersion == null))
                 {

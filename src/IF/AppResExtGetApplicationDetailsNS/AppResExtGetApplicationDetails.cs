@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetApplicationD
         }
         public bool Equals(AppResExtGetApplicationDetails obj)
         {
-            if (null != (object)obj)
+            if (null != obj)
             {
                 if (((m_FunctionVersion == null) && (obj.FunctionVersion != null)) || ((m_FunctionVersion != null) && (obj.FunctionVersion == null)))
                     return false;

@@ -79,7 +79,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetIconNS
         /// <returns></returns>
         public bool Equals(AppResExtGetIcon obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if (this.m_FunctionVersion == null && obj.FunctionVersion != null ||
                     this.m_FunctionVersion != null && obj.FunctionVersion == null)

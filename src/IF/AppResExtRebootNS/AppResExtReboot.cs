@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtRebootNS
         /// <returns>false: difference, true: agreement.</returns>
         public bool Equals(AppResExtReboot obj)
         {
-            if (null != (object)obj)
+            if (null != obj)
             {
                 if (this.m_FunctionVersion == null && obj.FunctionVersion != null)
                 {

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtSetAccountMapCo
 
         public AppResExtSetAccountMapConfiguration XmlDeserialize(String s)
         {
-            return (AppResExtSetAccountMapConfiguration)(object)base.XmlDeserialize(s);
+            return (AppResExtSetAccountMapConfiguration)base.XmlDeserialize(s);
         }
 
         public AppResExtSetAccountMapConfiguration Clone()
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtSetAccountMapCo
 
         public bool Equals(AppResExtSetAccountMapConfiguration obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 if (m_FunctionVersion == null && obj.FunctionVersion != null || m_FunctionVersion != null && obj.FunctionVersion == null || (m_FunctionVersion != null && obj.FunctionVersion != null && !obj.FunctionVersion.Equals(m_FunctionVersion)))
                 {

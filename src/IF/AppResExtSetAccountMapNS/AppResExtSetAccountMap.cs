@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtSetAccountMapNS
         /// <param name="obj">比較対象</param>
         /// <returns>比較結果</returns>
         public bool Equals(AppResExtSetAccountMap obj) {
-            if ((Object)obj != null) {
+            if (obj != null) {
                 //Property FunctionVersion
                 if (m_FunctionVersion == null && obj.FunctionVersion != null
                     || m_FunctionVersion != null && obj.FunctionVersion == null) {

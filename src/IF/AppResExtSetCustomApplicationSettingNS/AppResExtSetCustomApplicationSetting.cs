@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtSetCustomApplic
         }
         public bool Equals(AppResExtSetCustomApplicationSetting obj)
         {
-            if (null != (object)obj)
+            if (null != obj)
             {
                 if (((m_FunctionVersion == null) && (obj.FunctionVersion != null)) || ((m_FunctionVersion != null) && (obj.FunctionVersion == null)))
                     return false;

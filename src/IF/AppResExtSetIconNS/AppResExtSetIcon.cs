@@ -30,11 +30,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtSetIconNS
         /// <returns>An XML string representing this class object</returns>
         public string XmlSerialize()
         {
-            string s = null;
-
-            s = base.XmlSerialize();
-
-            return s;
+            return base.XmlSerialize();
         }
         
         /// <summary>
@@ -80,7 +76,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtSetIconNS
         /// <returns>true:Same parameter value exists, false:Difference of the parameter values are found.</returns>
         public bool Equals(AppResExtSetIcon obj)
         {
-            if (null != (object)obj)
+            if (null != obj)
             {
                 if (null == this.m_FunctionVersion && null != obj.FunctionVersion ||
                     null != this.m_FunctionVersion && null == obj.FunctionVersion)

@@ -119,12 +119,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ScanSettingNS
             {
                 if (m_Resolution[cnt] != null)
                 {
-                    tmp[cnt] = (string)m_Resolution[cnt];
+                    tmp[cnt] = m_Resolution[cnt];
                 }
             }
 
             //最後の要素を追加
-            tmp[m_Resolution.Length] = (string)target;
+            tmp[m_Resolution.Length] = target;
 
             //my_listを書き換える
             m_Resolution = tmp;
@@ -159,7 +159,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ScanSettingNS
 
                     if (m_Resolution[cnt] != null && loop < tmp.Length)
                     {
-                        tmp[loop] = (string)m_Resolution[cnt];
+                        tmp[loop] = m_Resolution[cnt];
                     }
                     loop++;
                 }
