@@ -97,16 +97,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtLogin(AppReqExtLogin inputData, ref AppResExtLogin outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -140,16 +140,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtLogout(AppReqExtLogout inputData, ref AppResExtLogout outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -183,16 +183,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetDeviceInfo(AppReqExtGetDeviceInfo inputData, ref AppResExtGetDeviceInfo outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);       
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -226,16 +226,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtConfirm(AppReqExtConfirm inputData, ref AppResExtConfirm outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);     
-            if (CheckFault(messageXmlString, ref faultss))
+            if (CheckFault(messageXmlString, ref fault))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -269,16 +269,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetApplication(AppReqExtSetApplication inputData, ref AppResExtSetApplication outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss))
+            if (CheckFault(messageXmlString, ref fault))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -312,7 +312,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetApplicationDetails(AppReqExtSetApplicationDetails inputData, ref AppResExtSetApplicationDetails outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
 
             string s = inputData.XmlSerialize();
             s = s.Replace("></ScreenAuthentication><", "></Authentication><").Replace("><ScreenAuthentication><", "><Authentication><").Replace("><ScreenAuthentication/><", "><Authentication/><");
@@ -325,14 +325,14 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
             s = s.Replace("<ScreenPartsControl>", "<Control>");
             s = s.Replace("</ScreenPartsControl>", "</Control>");
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, s, m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -366,16 +366,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetApplicationList(AppReqExtGetApplicationList inputData, ref AppResExtGetApplicationList outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);     
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -409,20 +409,20 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetApplicationDetails(AppReqExtGetApplicationDetails inputData, ref AppResExtGetApplicationDetails outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             doc.PreserveWhitespace = true;
             doc.LoadXml(messageXmlString);
-            XmlNodeList nodetemp = doc.GetElementsByTagName("Screen");
-            foreach (XmlNode node in nodetemp)
+            XmlNodeList screenNodes = doc.GetElementsByTagName("Screen");
+            foreach (XmlNode node in screenNodes)
             {
                 node.InnerXml = node.InnerXml.Replace("</Authentication>", "</ScreenAuthentication>").Replace("<Authentication>", "<ScreenAuthentication>").Replace("<Authentication />", "<ScreenAuthentication/>");
             }
         
-            XmlNodeList nodetemp4 = doc.GetElementsByTagName("ScreenPartsList");
-            foreach (XmlNode node in nodetemp4)
+            XmlNodeList screenPartsListNodes = doc.GetElementsByTagName("ScreenPartsList");
+            foreach (XmlNode node in screenPartsListNodes)
             {
                 node.InnerXml = node.InnerXml.Replace("<ControlList>", "<ScreenPartsControlList>")
                     .Replace("</ControlList>", "</ScreenPartsControlList>")
@@ -432,28 +432,28 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
                     .Replace("<Control />", "<ScreenPartsControl/>");
             }
             
-            XmlNodeList nodetemp2 = doc.GetElementsByTagName("Authentication");
-            foreach (XmlNode node in nodetemp2.Cast<XmlNode>().ToList())
+            XmlNodeList authenticationNodes = doc.GetElementsByTagName("Authentication");
+            foreach (XmlNode node in authenticationNodes.Cast<XmlNode>().ToList())
             {
                 node.InnerXml = node.InnerXml.Replace("</ControlList>", "</AuthenticationControlList>").Replace("<ControlList>", "<AuthenticationControlList>").Replace("<ControlList />", "<AuthenticationControlList/>");
             }
             
-            XmlNodeList nodetemp3 = doc.GetElementsByTagName("WebDavConfiguration");
-            foreach (XmlNode node in nodetemp3)
+            XmlNodeList webDavConfigurationNodes = doc.GetElementsByTagName("WebDavConfiguration");
+            foreach (XmlNode node in webDavConfigurationNodes)
             {
                 node.InnerXml = node.InnerXml.Replace("</SslSetting>", "</WebDavSslSetting>").Replace("<SslSetting>", "<WebDavSslSetting>").Replace("<SslSetting />", "<WebDavSslSetting/>");
             }
                 
             
             messageXmlString = doc.OuterXml;
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -489,16 +489,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtDeleteApplication(AppReqExtDeleteApplication inputData, ref AppResExtDeleteApplication outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);  
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -532,16 +532,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetIcon(AppReqExtSetIcon inputData, ref AppResExtSetIcon outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, inputData.FileStream, inputData.theSignedForm).OpenAPIMessageString;
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -575,18 +575,17 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetIcon(AppReqExtGetIcon inputData, ref AppResExtGetIcon outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
-            AppResponse _appResponse;
-            _appResponse = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, null, null);
-            String messageXmlString = _appResponse.OpenAPIMessageString;
-            if (CheckFault(messageXmlString, ref faultss ))
+            Fault fault = new Fault();
+            AppResponse appResponse = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion, null, null);
+            String messageXmlString = appResponse.OpenAPIMessageString;
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -596,7 +595,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
                 if (outputData.Result.ResultInfo.Equals("1"))
                 {
                     staInfo.TotalStatus = "1";
-                    outputData.FileStream = _appResponse.AttachStream;
+                    outputData.FileStream = appResponse.AttachStream;
                     return staInfo;
                 }
                 else
@@ -621,16 +620,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetCustomControl(AppReqExtSetCustomControl inputData, ref AppResExtSetCustomControl outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -664,16 +663,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetCustomControl(AppReqExtGetCustomControl inputData, ref AppResExtGetCustomControl outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -707,19 +706,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetLanguageData(AppReqExtSetLanguageData inputData, ref AppResExtSetLanguageData outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
  
             String messageXmlString = inputData.XmlSerialize().Replace("</ScreenListScreen>", "</Screen>").Replace("<ScreenListScreen>", "<Screen>").Replace("<ScreenListScreen/>", "<Screen/>").Replace("</ScreenListLinkButton>", "</LinkButton>").Replace("<ScreenListLinkButton>", "<LinkButton>").Replace("<ScreenListLinkButton/>", "<LinkButton/>").Replace("</ScreenListLinkButtonList>", "</LinkButtonList>").Replace("<ScreenListLinkButtonList>", "<LinkButtonList>").Replace("<ScreenListLinkButtonList/>", "<LinkButtonList/>");
             
             messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, messageXmlString, m_FunctionVersion);       
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -753,16 +752,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetLanguageData(AppReqExtGetLanguageData inputData, ref AppResExtGetLanguageData outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);       
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -796,16 +795,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtDeleteLanguageData(AppReqExtDeleteLanguageData inputData, ref AppResExtDeleteLanguageData outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -839,16 +838,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetCustomApplicationSetting(AppReqExtSetCustomApplicationSetting inputData, ref AppResExtSetCustomApplicationSetting outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);  
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -882,16 +881,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetCustomApplicationSetting(AppReqExtGetCustomApplicationSetting inputData, ref AppResExtGetCustomApplicationSetting outputData )
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion);       
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -925,16 +924,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetDeviceSetting(AppReqExtSetDeviceSetting inputData, ref AppResExtSetDeviceSetting outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion); 
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -968,16 +967,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetDeviceSetting(AppReqExtGetDeviceSetting inputData, ref AppResExtGetDeviceSetting outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion ); 
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -1011,16 +1010,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtReboot(AppReqExtReboot inputData, ref AppResExtReboot outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion); 
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -1054,16 +1053,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetAccountMapConfiguration(AppReqExtSetAccountMapConfiguration inputData, ref AppResExtSetAccountMapConfiguration outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion); 
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -1097,16 +1096,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetAccountMapConfiguration(AppReqExtGetAccountMapConfiguration inputData, ref AppResExtGetAccountMapConfiguration outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion); 
-            if (CheckFault(messageXmlString, ref faultss))
+            if (CheckFault(messageXmlString, ref fault))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -1140,16 +1139,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtSetAccountMap(AppReqExtSetAccountMap inputData, ref AppResExtSetAccountMap outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion); 
-            if (CheckFault(messageXmlString, ref faultss ))
+            if (CheckFault(messageXmlString, ref fault ))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -1183,16 +1182,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         public StatusInfo AppReqExtGetAccountMap(AppReqExtGetAccountMap inputData, ref AppResExtGetAccountMap outputData)
         {
             StatusInfo staInfo = new StatusInfo();
-            Fault faultss = new Fault();
+            Fault fault = new Fault();
             String messageXmlString = m_AppRequest.Request(inputData.GetType().Name, 0, 0, inputData.XmlSerialize(), m_FunctionVersion); 
-            if (CheckFault(messageXmlString, ref faultss))
+            if (CheckFault(messageXmlString, ref fault))
             {
                 staInfo.TotalStatus = "2";
                 staInfo.ErrorInfoList = new ErrorInfoList();
                 StatusErrorInfo errInfo = new StatusErrorInfo();
                 errInfo.ProcessName = inputData.GetType().Name;
                 errInfo.StatusID = "2";
-                errInfo.Fault = faultss;
+                errInfo.Fault = fault;
                 staInfo.ErrorInfoList.Add(errInfo);
                 return staInfo;
             }
@@ -1277,22 +1276,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
 
                     if (value.SendSetting.OpenAPIVersion != null)
                     {
-                        if (value.SendSetting.OpenAPIVersion != null)
+                        m_AppRequest.OpenAPIVersion = new ExVersion();
+
+                        if (value.SendSetting.OpenAPIVersion.ProtocolVersion != null)
                         {
-                            m_AppRequest.OpenAPIVersion = new ExVersion();
+                            m_AppRequest.OpenAPIVersion.Major = Convert.ToInt16(value.SendSetting.OpenAPIVersion.ProtocolVersion.Major);
+                            m_AppRequest.OpenAPIVersion.Minor = Convert.ToInt16(value.SendSetting.OpenAPIVersion.ProtocolVersion.Minor);
+                        }
 
-                            if (value.SendSetting.OpenAPIVersion.ProtocolVersion != null)
-                            {
-                                m_AppRequest.OpenAPIVersion.Major = Convert.ToInt16(value.SendSetting.OpenAPIVersion.ProtocolVersion.Major);
-                                m_AppRequest.OpenAPIVersion.Minor = Convert.ToInt16(value.SendSetting.OpenAPIVersion.ProtocolVersion.Minor);
-                            }
-
-                            if (value.SendSetting.OpenAPIVersion.ImplementVersion != null)
-                            {
-                                m_AppRequest.OpenAPIVersion.ImplementVersion = new ImplementVersion();
-                                m_AppRequest.OpenAPIVersion.ImplementVersion.Core = value.SendSetting.OpenAPIVersion.ImplementVersion.Core;
-                                m_AppRequest.OpenAPIVersion.ImplementVersion.DeviceCustomize = value.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize;
-                            }
+                        if (value.SendSetting.OpenAPIVersion.ImplementVersion != null)
+                        {
+                            m_AppRequest.OpenAPIVersion.ImplementVersion = new ImplementVersion();
+                            m_AppRequest.OpenAPIVersion.ImplementVersion.Core = value.SendSetting.OpenAPIVersion.ImplementVersion.Core;
+                            m_AppRequest.OpenAPIVersion.ImplementVersion.DeviceCustomize = value.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize;
                         }
                     }
                     //version
@@ -1313,9 +1309,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
                     {
                         if (value.SendSetting.ProxySetting.Enable == true)
                         {
-                            WebProxy _webproxy = new WebProxy(value.SendSetting.ProxySetting.ProxyAddress);
-                            m_AppRequest.ProxyIpAddr = _webproxy.Address.Host;
-                            m_AppRequest.ProxyPortNo = _webproxy.Address.Port;
+                            WebProxy webProxy = new WebProxy(value.SendSetting.ProxySetting.ProxyAddress);
+                            m_AppRequest.ProxyIpAddr = webProxy.Address.Host;
+                            m_AppRequest.ProxyPortNo = webProxy.Address.Port;
                         }
                     }
                 }
