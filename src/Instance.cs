@@ -13,12 +13,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library
         {
             try
 			{
-                Type LogType = Type.GetType(name);
-                if (null == LogType)
+                Type type = Type.GetType(name);
+                if (null == type)
                 {
                    return null;
                 }            
-                return LogType.InvokeMember(null, System.Reflection.BindingFlags.CreateInstance, null, null, null);
+                return type.InvokeMember(null, System.Reflection.BindingFlags.CreateInstance, null, null, null);
             }
             catch
             {
