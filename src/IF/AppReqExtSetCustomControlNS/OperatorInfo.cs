@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using CSscl = DRADEVIO.OpenAPISDK.CommonLibrary;
-using ESyncCmn = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CSscl = DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS

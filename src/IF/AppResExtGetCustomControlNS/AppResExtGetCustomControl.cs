@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-using CSscl = DRADEVIO.OpenAPISDK.CommonLibrary;
-using WS2FactoryDCNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetCustomControlNS
 {
@@ -10,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetCustomContro
     /// AppResExtGetCustomControl
     /// HTTP Response / MIB
     /// </summary>
-    public class AppResExtGetCustomControl : CSscl.IF.DataModelsBase
+    public class AppResExtGetCustomControl : DataModelsBase
     {
         #region Private Variables
 

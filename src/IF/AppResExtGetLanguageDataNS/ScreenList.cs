@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 
-using CSscl = DRADEVIO.OpenAPISDK.CommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS
 {

@@ -2,8 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 
-using CSscl = DRADEVIO.OpenAPISDK.CommonLibrary;
-using WS2FactoryDCNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ControlNS;
+using ControlNS = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ControlNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
 {
@@ -13,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
     {
         #region Private Variables
 
-        private WS2FactoryDCNS.Control[] m_Control; // Request
+        private ControlNS.Control[] m_Control; // Request
 
         #endregion
         #region Public Function
@@ -35,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
             MustControlList val = new MustControlList();
             if (this.m_Control != null)
             {
-                val.Control = new WS2FactoryDCNS.Control[this.m_Control.Length];
+                val.Control = new ControlNS.Control[this.m_Control.Length];
                 for (int i = 0; i < this.m_Control.Length; i++)
                 {
                     if (this.m_Control[i] != null)
@@ -101,13 +100,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
         /// </summary>
         /// <param name="target">on</param>
         /// <returns>Collection index</returns>
-        public int Add(WS2FactoryDCNS.Control target)
+        public int Add(ControlNS.Control target)
         {
             if (this.m_Control == null)
             {
-                this.m_Control = new WS2FactoryDCNS.Control[0];
+                this.m_Control = new ControlNS.Control[0];
             }
-            WS2FactoryDCNS.Control[] arys = new WS2FactoryDCNS.Control[this.m_Control.Length + 1];
+            ControlNS.Control[] arys = new ControlNS.Control[this.m_Control.Length + 1];
             for (int i = 0; i < this.m_Control.Length; i++)
             {
                 if (this.m_Control[i] != null)
@@ -135,7 +134,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
                 return;
             }
             int sabunCnt = 0;
-            WS2FactoryDCNS.Control[] arys = new WS2FactoryDCNS.Control[this.m_Control.Length - 1];
+            ControlNS.Control[] arys = new ControlNS.Control[this.m_Control.Length - 1];
             for (int i = 0; i < this.m_Control.Length; i++)
             {
                 if (target != i)
@@ -167,7 +166,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS
         /// Key/Value
         /// </summary>
         [XmlElement("Control")]
-        public WS2FactoryDCNS.Control[] Control
+        public ControlNS.Control[] Control
         {
             get { return this.m_Control; }
             set { this.m_Control = value; }

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using CSscl = DRADEVIO.OpenAPISDK.CommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS
 {
